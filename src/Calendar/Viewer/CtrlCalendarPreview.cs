@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using M1nwQiYWnRDehvZH7J;
-using PELDEBEX.Client.Calendar.Manager;
 using PELDEBEX.Client.Framework;
 using PELDEBEX.Client.Framework.Business;
 using PELDEBEX.Client.Framework.Calendar.Action.EventArgs;
-using PELDEBEX.Client.Framework.Login.Action.EventArgs;
 using PELDEBEX.Client.Global;
 using PELDEBEX.ServerCluster.Calendar;
 using PELDEBEX.Utils.Mail;
