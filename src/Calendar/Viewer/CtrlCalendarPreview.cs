@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using M1nwQiYWnRDehvZH7J;
 using PELDEBEX.Client.Framework;
 using PELDEBEX.Client.Framework.Business;
 using PELDEBEX.Client.Framework.Calendar.Action.EventArgs;
@@ -56,8 +55,8 @@ namespace PELDEBEX.Client.Calendar.Viewer
         public override void RegisterHandlers()
         {
             base.RegisterHandlers();
-            AddSupportedAction(StringLookup.As2o5K8Ig(0), ActionNewCalendarEvent, false);
-            AddSupportedAction(StringLookup.As2o5K8Ig(74), ActionChangeCurrentModuleState, false);
+            AddSupportedAction(StringLookup.GetString(0), ActionNewCalendarEvent, false);
+            AddSupportedAction(StringLookup.GetString(74), ActionChangeCurrentModuleState, false);
         }
 
         /// <summary>
@@ -117,7 +116,7 @@ namespace PELDEBEX.Client.Calendar.Viewer
 
             if (newCalendarEventArgs.Calendar.RecurrenceType != 0)
             {
-                m_txtStartTime.Text = String.Format(StringLookup.As2o5K8Ig(150), m_txtStartTime.Text, StringLookup.As2o5K8Ig(172));
+                m_txtStartTime.Text = String.Format(StringLookup.GetString(150), m_txtStartTime.Text, StringLookup.GetString(172));
             }
 
             m_txtLocation.Text = newCalendarEventArgs.Calendar.Location;
@@ -197,10 +196,10 @@ namespace PELDEBEX.Client.Calendar.Viewer
         /// </summary>
         private void SetLanguage()
         {
-            m_lblLocation.Text = Language.LanguageService.GetString(StringLookup.As2o5K8Ig(196));
-            m_lblWhen.Text = Language.LanguageService.GetString(StringLookup.As2o5K8Ig(244));
-            m_lblAttendees.Text = Language.LanguageService.GetString(StringLookup.As2o5K8Ig(282));
-            m_lblOrganizer.Text = Language.LanguageService.GetString(StringLookup.As2o5K8Ig(330));
+            m_lblLocation.Text = Language.LanguageService.GetString(StringLookup.GetString(196));
+            m_lblWhen.Text = Language.LanguageService.GetString(StringLookup.GetString(244));
+            m_lblAttendees.Text = Language.LanguageService.GetString(StringLookup.GetString(282));
+            m_lblOrganizer.Text = Language.LanguageService.GetString(StringLookup.GetString(330));
         }
 
         #endregion

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using PELDEBEX.Client.Framework;
 
-namespace M1nwQiYWnRDehvZH7J
+namespace PELDEBEX.Client.Calendar.Viewer
 {
     /// <summary>
     /// CtrlCalendarPreview's string table, keyed by the numbers it passes.
@@ -23,7 +23,7 @@ namespace M1nwQiYWnRDehvZH7J
         /// <summary>
         /// The string at that number.
         /// </summary>
-        internal static string As2o5K8Ig(int index)
+        internal static string GetString(int index)
         {
             return m_strings[index];
         }
