@@ -39,15 +39,15 @@ namespace PELDEBEX.Client.Calendar.Viewer.Tests
                 Assert.Equal("Review", Text(preview, "m_txtSubject"));
                 Assert.Equal(CalendarUtils.FormatStartTimeEndTime(Start.ToLocalTime(), Start.AddHours(1).ToLocalTime()) + " (Recurrence)", Text(preview, "m_txtStartTime"));
                 Assert.Equal("Room 4", Text(preview, "m_txtLocation"));
-                Assert.Equal("Ann Lee", Text(preview, "m_txtOrganizer"));
+                Assert.Equal("Ann Lee", Text(preview, "m_txtCreatedBy"));
                 Assert.Equal("boss@example.com", Text(preview, "m_txtOrganizerName"));
-                Assert.True(Find(preview, "m_lblAttendees").Visible && Find(preview, "m_txtOrganizerName").Visible);
+                Assert.True(Find(preview, "m_lblOrganizerName").Visible && Find(preview, "m_txtOrganizerName").Visible);
                 Assert.Equal("<p>Agenda</p>", Editor(preview).Html);
 
                 preview.ExecuteAction(ActionConstants.CHANGE_CURRENT_MODULE_STATE, this, EventArgs.Empty);
 
-                Assert.Equal("", Text(preview, "m_txtSubject") + Text(preview, "m_txtStartTime") + Text(preview, "m_txtLocation") + Text(preview, "m_txtOrganizer") + Editor(preview).Html);
-                Assert.False(Find(preview, "m_lblAttendees").Visible || Find(preview, "m_txtOrganizerName").Visible);
+                Assert.Equal("", Text(preview, "m_txtSubject") + Text(preview, "m_txtStartTime") + Text(preview, "m_txtLocation") + Text(preview, "m_txtCreatedBy") + Editor(preview).Html);
+                Assert.False(Find(preview, "m_lblOrganizerName").Visible || Find(preview, "m_txtOrganizerName").Visible);
             }
         }
 
@@ -80,14 +80,14 @@ namespace PELDEBEX.Client.Calendar.Viewer.Tests
                 try
                 {
                     LanguageService.ChangeLanguage("zh-CN");
-                    Assert.Equal("地点:|时间:|组织者:|创建者:", Labels(preview, "m_lblLocation", "m_lblWhen", "m_lblAttendees", "m_lblOrganizer"));
+                    Assert.Equal("地点:|时间:|组织者:|创建者:", Labels(preview, "m_lblLocation", "m_lblWhen", "m_lblOrganizerName", "m_lblCreatedBy"));
                     Assert.Equal("来源|主题|参与者|时间|地点", Labels(viewer, "m_lblSource", "m_lblSubject", "m_lblParticipants", "m_lblTime", "m_lblLocation"));
                 }
                 finally
                 {
                     LanguageService.ChangeLanguage("en");
                 }
-                Assert.Equal("Location:|When:|Organizer:|Created by:", Labels(preview, "m_lblLocation", "m_lblWhen", "m_lblAttendees", "m_lblOrganizer"));
+                Assert.Equal("Location:|When:|Organizer:|Created by:", Labels(preview, "m_lblLocation", "m_lblWhen", "m_lblOrganizerName", "m_lblCreatedBy"));
                 Assert.Equal("Source|Subject|Participants|Time|Location", Labels(viewer, "m_lblSource", "m_lblSubject", "m_lblParticipants", "m_lblTime", "m_lblLocation"));
             }
         }
@@ -114,12 +114,12 @@ namespace PELDEBEX.Client.Calendar.Viewer.Tests
                 preview.ExecuteAction(ActionConstants.NEW_CALENDAR_EVENT, this, Event(CalendarType.CalendarEvent, "boss@example.com", 0, Body("<p>Agenda</p>")));
                 preview.ExecuteAction(ActionConstants.NEW_CALENDAR_EVENT, this, Event(CalendarType.CalendarEvent, "me@example.com", 0, null));
 
-                Assert.False(Find(preview, "m_lblAttendees").Visible || Find(preview, "m_txtOrganizerName").Visible);
+                Assert.False(Find(preview, "m_lblOrganizerName").Visible || Find(preview, "m_txtOrganizerName").Visible);
                 Assert.Equal("", Editor(preview).Html);
 
                 preview.ExecuteAction(ActionConstants.NEW_CALENDAR_EVENT, this, Event(CalendarType.Meeting, "boss@example.com", 0, null));
 
-                Assert.False(Find(preview, "m_lblAttendees").Visible || Find(preview, "m_txtOrganizerName").Visible);
+                Assert.False(Find(preview, "m_lblOrganizerName").Visible || Find(preview, "m_txtOrganizerName").Visible);
             }
         }
 

@@ -41,18 +41,18 @@ namespace PELDEBEX.Client.Calendar.Viewer
             this.m_lblLocation = new DevExpress.XtraEditors.LabelControl();
             this.m_txtStartTime = new DevExpress.XtraEditors.TextEdit();
             this.m_lblWhen = new DevExpress.XtraEditors.LabelControl();
-            this.m_txtOrganizer = new DevExpress.XtraEditors.TextEdit();
-            this.m_lblOrganizer = new DevExpress.XtraEditors.LabelControl();
+            this.m_txtCreatedBy = new DevExpress.XtraEditors.TextEdit();
+            this.m_lblCreatedBy = new DevExpress.XtraEditors.LabelControl();
             this.m_txtSubject = new DevExpress.XtraEditors.TextEdit();
             this.m_txtOrganizerName = new DevExpress.XtraEditors.TextEdit();
-            this.m_lblAttendees = new DevExpress.XtraEditors.LabelControl();
+            this.m_lblOrganizerName = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.m_pnlViewer)).BeginInit();
             this.m_pnlViewer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.m_pnlCalendarHeader)).BeginInit();
             this.m_pnlCalendarHeader.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtLocation.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtStartTime.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_txtOrganizer.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_txtCreatedBy.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtSubject.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtOrganizerName.Properties)).BeginInit();
             this.SuspendLayout();
@@ -81,13 +81,13 @@ namespace PELDEBEX.Client.Calendar.Viewer
             // 
             this.m_pnlCalendarHeader.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.m_pnlCalendarHeader.Controls.Add(this.m_txtOrganizerName);
-            this.m_pnlCalendarHeader.Controls.Add(this.m_lblAttendees);
+            this.m_pnlCalendarHeader.Controls.Add(this.m_lblOrganizerName);
             this.m_pnlCalendarHeader.Controls.Add(this.m_txtLocation);
             this.m_pnlCalendarHeader.Controls.Add(this.m_lblLocation);
             this.m_pnlCalendarHeader.Controls.Add(this.m_txtStartTime);
             this.m_pnlCalendarHeader.Controls.Add(this.m_lblWhen);
-            this.m_pnlCalendarHeader.Controls.Add(this.m_txtOrganizer);
-            this.m_pnlCalendarHeader.Controls.Add(this.m_lblOrganizer);
+            this.m_pnlCalendarHeader.Controls.Add(this.m_txtCreatedBy);
+            this.m_pnlCalendarHeader.Controls.Add(this.m_lblCreatedBy);
             this.m_pnlCalendarHeader.Controls.Add(this.m_txtSubject);
             this.m_pnlCalendarHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.m_pnlCalendarHeader.Location = new System.Drawing.Point(0, 0);
@@ -137,24 +137,24 @@ namespace PELDEBEX.Client.Calendar.Viewer
             this.m_lblWhen.TabIndex = 13;
             this.m_lblWhen.Text = "When:";
             // 
-            // m_txtOrganizer
+            // m_txtCreatedBy
             // 
-            this.m_txtOrganizer.Location = new System.Drawing.Point(80, 33);
-            this.m_txtOrganizer.Name = "m_txtOrganizer";
-            this.m_txtOrganizer.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.m_txtOrganizer.Properties.ReadOnly = true;
-            this.m_txtOrganizer.Size = new System.Drawing.Size(211, 18);
-            this.m_txtOrganizer.TabIndex = 12;
+            this.m_txtCreatedBy.Location = new System.Drawing.Point(80, 33);
+            this.m_txtCreatedBy.Name = "m_txtCreatedBy";
+            this.m_txtCreatedBy.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.m_txtCreatedBy.Properties.ReadOnly = true;
+            this.m_txtCreatedBy.Size = new System.Drawing.Size(211, 18);
+            this.m_txtCreatedBy.TabIndex = 12;
             // 
-            // m_lblOrganizer
+            // m_lblCreatedBy
             // 
-            this.m_lblOrganizer.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.m_lblOrganizer.Appearance.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.m_lblOrganizer.Location = new System.Drawing.Point(3, 35);
-            this.m_lblOrganizer.Name = "m_lblOrganizer";
-            this.m_lblOrganizer.Size = new System.Drawing.Size(65, 13);
-            this.m_lblOrganizer.TabIndex = 11;
-            this.m_lblOrganizer.Text = "Created by:";
+            this.m_lblCreatedBy.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.m_lblCreatedBy.Appearance.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.m_lblCreatedBy.Location = new System.Drawing.Point(3, 35);
+            this.m_lblCreatedBy.Name = "m_lblCreatedBy";
+            this.m_lblCreatedBy.Size = new System.Drawing.Size(65, 13);
+            this.m_lblCreatedBy.TabIndex = 11;
+            this.m_lblCreatedBy.Text = "Created by:";
             // 
             // m_txtSubject
             // 
@@ -180,17 +180,17 @@ namespace PELDEBEX.Client.Calendar.Viewer
             this.m_txtOrganizerName.TabIndex = 18;
             this.m_txtOrganizerName.Visible = false;
             // 
-            // m_lblAttendees
+            // m_lblOrganizerName
             // 
-            this.m_lblAttendees.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.m_lblAttendees.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.m_lblAttendees.Appearance.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.m_lblAttendees.Location = new System.Drawing.Point(297, 35);
-            this.m_lblAttendees.Name = "m_lblAttendees";
-            this.m_lblAttendees.Size = new System.Drawing.Size(58, 13);
-            this.m_lblAttendees.TabIndex = 17;
-            this.m_lblAttendees.Text = "Organizer:";
-            this.m_lblAttendees.Visible = false;
+            this.m_lblOrganizerName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.m_lblOrganizerName.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.m_lblOrganizerName.Appearance.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.m_lblOrganizerName.Location = new System.Drawing.Point(297, 35);
+            this.m_lblOrganizerName.Name = "m_lblOrganizerName";
+            this.m_lblOrganizerName.Size = new System.Drawing.Size(58, 13);
+            this.m_lblOrganizerName.TabIndex = 17;
+            this.m_lblOrganizerName.Text = "Organizer:";
+            this.m_lblOrganizerName.Visible = false;
             // 
             // CtrlCalendarPreview
             // 
@@ -207,7 +207,7 @@ namespace PELDEBEX.Client.Calendar.Viewer
             this.m_pnlCalendarHeader.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtLocation.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtStartTime.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_txtOrganizer.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_txtCreatedBy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtSubject.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_txtOrganizerName.Properties)).EndInit();
             this.ResumeLayout(false);
@@ -223,11 +223,11 @@ namespace PELDEBEX.Client.Calendar.Viewer
         private DevExpress.XtraEditors.LabelControl m_lblLocation;
         private DevExpress.XtraEditors.TextEdit m_txtStartTime;
         private DevExpress.XtraEditors.LabelControl m_lblWhen;
-        private DevExpress.XtraEditors.TextEdit m_txtOrganizer;
-        private DevExpress.XtraEditors.LabelControl m_lblOrganizer;
+        private DevExpress.XtraEditors.TextEdit m_txtCreatedBy;
+        private DevExpress.XtraEditors.LabelControl m_lblCreatedBy;
         private PELDEBEX.Library.FormLibrary.SimpleEditor m_ctrlSimpleEditor;
         private DevExpress.XtraEditors.TextEdit m_txtOrganizerName;
-        private DevExpress.XtraEditors.LabelControl m_lblAttendees;
+        private DevExpress.XtraEditors.LabelControl m_lblOrganizerName;
 
     }
 }

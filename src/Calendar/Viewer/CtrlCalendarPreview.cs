@@ -96,11 +96,11 @@ namespace PELDEBEX.Client.Calendar.Viewer
         private void ResetCtrl()
         {
             m_txtSubject.Text = string.Empty;
-            m_txtOrganizer.Text = string.Empty;
+            m_txtCreatedBy.Text = string.Empty;
             m_txtStartTime.Text = string.Empty;
             m_txtLocation.Text = string.Empty;
             m_ctrlSimpleEditor.Text = string.Empty;
-            m_lblAttendees.Visible = false;
+            m_lblOrganizerName.Visible = false;
             m_txtOrganizerName.Visible = false;
         }
 
@@ -121,10 +121,10 @@ namespace PELDEBEX.Client.Calendar.Viewer
 
             m_txtLocation.Text = newCalendarEventArgs.Calendar.Location;
 
-            UserItem createOrganizer = Access.Cache.Shared.UserDB.UserFromUserId(newCalendarEventArgs.Calendar.CreatedBy);
-            if (createOrganizer != null && !string.IsNullOrEmpty(createOrganizer.Name))
+            UserItem creator = Access.Cache.Shared.UserDB.UserFromUserId(newCalendarEventArgs.Calendar.CreatedBy);
+            if (creator != null && !string.IsNullOrEmpty(creator.Name))
             {
-                m_txtOrganizer.Text = createOrganizer.Name;
+                m_txtCreatedBy.Text = creator.Name;
             }
 
             //As calendar event.
@@ -132,13 +132,13 @@ namespace PELDEBEX.Client.Calendar.Viewer
             if (!string.IsNullOrEmpty(newCalendarEventArgs.Calendar.Organizer) && newCalendarEventArgs.Calendar.CalendarType == CalendarType.CalendarEvent     //Calendar Event
                 && ((myContactItem != null && myContactItem.EmailAddress != newCalendarEventArgs.Calendar.Organizer) || myContactItem == null))
             {
-                m_lblAttendees.Visible = true;
+                m_lblOrganizerName.Visible = true;
                 m_txtOrganizerName.Visible = true;
                 m_txtOrganizerName.Text = newCalendarEventArgs.Calendar.Organizer;
             }
             else //Organizer login user
             {
-                m_lblAttendees.Visible = false;
+                m_lblOrganizerName.Visible = false;
                 m_txtOrganizerName.Visible = false;
             }
 
@@ -198,8 +198,8 @@ namespace PELDEBEX.Client.Calendar.Viewer
         {
             m_lblLocation.Text = Language.LanguageService.GetString(StringLookup.GetString(196));
             m_lblWhen.Text = Language.LanguageService.GetString(StringLookup.GetString(244));
-            m_lblAttendees.Text = Language.LanguageService.GetString(StringLookup.GetString(282));
-            m_lblOrganizer.Text = Language.LanguageService.GetString(StringLookup.GetString(330));
+            m_lblOrganizerName.Text = Language.LanguageService.GetString(StringLookup.GetString(282));
+            m_lblCreatedBy.Text = Language.LanguageService.GetString(StringLookup.GetString(330));
         }
 
         #endregion
