@@ -37,30 +37,28 @@ namespace PELDEBEX.Client.Calendar.Viewer
         public CtrlCalendarViewer()
         {
             InitializeComponent();
+            InitializeUI();
             AddEventHandlers();
-            ChangeLanguage();
             RegisterHandlers();
         }
 
-        private void AddEventHandlers()
+        private void InitializeUI()
         {
-            this.m_HtmlViewer.EditorFont =
-                PELDEBEX.Client.Config.EditorConfig.DefaultFont;
-            this.m_HtmlViewer.EditorFontSize =
-                PELDEBEX.Client.Config.EditorConfig.DefaultFontSize;
+            this.m_HtmlViewer.EditorFont = EditorConfig.DefaultFont;
+            this.m_HtmlViewer.EditorFontSize = EditorConfig.DefaultFontSize;
             ClearData();
             ApplyLanguage();
         }
 
-        private void ChangeLanguage()
+        private void AddEventHandlers()
         {
-            LanguageService.LanguageChanged += SetLanguage;
+            LanguageService.LanguageChanged += LanguageChanged;
         }
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                LanguageService.LanguageChanged -= SetLanguage;
+                LanguageService.LanguageChanged -= LanguageChanged;
                 components?.Dispose();
             }
             base.Dispose(disposing);
@@ -106,8 +104,7 @@ namespace PELDEBEX.Client.Calendar.Viewer
         /// <param name="args"></param>
         private void PopulateData(NewCalendarEventArgs args)
         {
-            var type = args.Calendar.CalendarType;
-            this.m_txtSource.Text = LanguageService.GetString(Format.GetDescription(type));
+            this.m_txtSource.Text = LanguageService.GetString(Format.GetDescription(args.Calendar.CalendarType));
             this.m_txtSubject.Text = args.Calendar.Subject;
             this.m_txtTime.Text = CalendarUtils.FormatStartTimeEndTime(args.Calendar.StartTime.ToLocalTime(), args.Calendar.EndTime.ToLocalTime());
             this.m_txtLocation.Text = args.Calendar.Location;
@@ -132,22 +129,22 @@ namespace PELDEBEX.Client.Calendar.Viewer
             }
         }
 
-        private void SetLanguage(object sender, string languageKey)
+        private void LanguageChanged(object sender, string languageKey)
         {
             if (InvokeRequired)
             {
                 BeginInvoke((Action)(() =>
                 {
-                    CallBack();
+                    LanguageChanged();
                 }));
             }
             else
             {
-                CallBack();
+                LanguageChanged();
             }
         }
 
-        private void CallBack()
+        private void LanguageChanged()
         {
             ApplyLanguage();
         }
