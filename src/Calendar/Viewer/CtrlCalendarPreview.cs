@@ -153,14 +153,14 @@ namespace PELDEBEX.Client.Calendar.Viewer
         }
 
         /// <summary>
-        /// Navigate to a new url
+        /// Navigate to a calendar event
         /// </summary>
-        /// <param name="url">calendar event.</param>
-        public void Navigate(NewCalendarEventArgs url)
+        /// <param name="calendarEvent">calendar event.</param>
+        public void Navigate(NewCalendarEventArgs calendarEvent)
         {
-            if (url != null)
+            if (calendarEvent != null)
             {
-                LoadCalendarHeader(url);
+                LoadCalendarHeader(calendarEvent);
             }
             else //Reset Calendar Details
             {

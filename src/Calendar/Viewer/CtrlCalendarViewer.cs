@@ -22,11 +22,11 @@ namespace PELDEBEX.Client.Calendar.Viewer
         /// <summary>
         /// Called when Navigate needs to be executed on the control
         /// </summary>
-        /// <param name="url">The calendar event to show, or null to clear the view</param>
-        public void Navigate(NewCalendarEventArgs url)
+        /// <param name="calendarEvent">The calendar event to show, or null to clear the view</param>
+        public void Navigate(NewCalendarEventArgs calendarEvent)
         {
-            if (url != null)
-                PopulateData(url);
+            if (calendarEvent != null)
+                PopulateData(calendarEvent);
             else
                 ClearData();
         }
